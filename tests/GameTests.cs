@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using WindowsApplication1;
 using WindowsApplication1.My;
 using Xunit;
 
@@ -43,6 +42,12 @@ namespace WindowsApplication1.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        private static Button[] Holes(Form1 form)
+        {
+            return new[] { form.Button2, form.Button3, form.Button4, form.Button5, form.Button6,
+                form.Button7, form.Button8, form.Button9, form.Button10 };
         }
 
         [Fact]
@@ -102,8 +107,7 @@ namespace WindowsApplication1.Tests
         {
             using (var form = ShownForm())
             {
-                var holes = new[] { form.Button2, form.Button3, form.Button4, form.Button5, form.Button6,
-                    form.Button7, form.Button8, form.Button9, form.Button10 };
+                var holes = Holes(form);
                 form.Button1.PerformClick();
 
                 Pump(() => holes.Any(h => h.Text == "鼠"), 3000);
@@ -120,8 +124,7 @@ namespace WindowsApplication1.Tests
         {
             using (var form = ShownForm())
             {
-                var holes = new[] { form.Button2, form.Button3, form.Button4, form.Button5, form.Button6,
-                    form.Button7, form.Button8, form.Button9, form.Button10 };
+                var holes = Holes(form);
                 foreach (var hole in holes)
                 {
                     hole.Text = "鼠";
