@@ -22,7 +22,7 @@ namespace WindowsApplication1
             {
                 Timer1.Stop();
                 Timer2.Stop();
-                Interaction.MsgBox("夠鐘啦,你有");
+                Interaction.MsgBox("夠鐘啦,你有" + Label4.Text);
                 Button1.Enabled = true;
             }
         }
@@ -33,6 +33,7 @@ namespace WindowsApplication1
 
         private void Button1_Click(object sender, EventArgs e)
         {
+            Label4.Text = Conversions.ToString(0);
             Label5.Text = Conversions.ToString(30);
             Button1.Enabled = false;
             Timer1.Start();

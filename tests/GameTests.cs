@@ -66,8 +66,10 @@ namespace WindowsApplication1.Tests
         {
             using (var form = ShownForm())
             {
+                form.Label4.Text = "5";
                 form.Button1.PerformClick();
 
+                Assert.Equal("0", form.Label4.Text);
                 Assert.Equal("30", form.Label5.Text);
                 Assert.False(form.Button1.Enabled);
                 Assert.True(form.Timer1.Enabled);
@@ -95,7 +97,7 @@ namespace WindowsApplication1.Tests
                 form.Label5.Text = "1";
                 Pump(() => form.Button1.Enabled, 3000);
 
-                Assert.Contains("夠鐘啦,你有", texts);
+                Assert.Contains("夠鐘啦,你有0", texts);
                 Assert.True(timersStopped);
                 Assert.Equal("0", form.Label5.Text);
                 Assert.True(form.Button1.Enabled);
