@@ -154,7 +154,7 @@ namespace WindowsApplication1
 
         private void Timer2_Tick(object sender, EventArgs e)
         {
-            switch ((int)Math.Round(Microsoft.VisualBasic.Conversion.Int(VBMath.Rnd() * 10f)))
+            switch ((int)Conversion.Int(VBMath.Rnd() * 10f))
             {
                 case 0 : {
                     Button2.Text = "鼠";
