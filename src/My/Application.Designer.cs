@@ -1,9 +1,7 @@
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace WindowsApplication1.My
 {
@@ -12,7 +10,7 @@ namespace WindowsApplication1.My
     {
         private static bool addedHandler;
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [DebuggerNonUserCode()]
         public MySettings()
@@ -35,12 +33,9 @@ namespace WindowsApplication1.My
         {
             get
             {
-                object lockObjectTemp;
                 if (!addedHandler)
                 {
-                    lockObjectTemp = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(lockObjectTemp);
-                    lock (lockObjectTemp)
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {
