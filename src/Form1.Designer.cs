@@ -15,7 +15,6 @@ namespace WindowsApplication1
         public Form1()
         {
             Load += new EventHandler(Form1_Load);
-            lock (__ENCList) __ENCList.Add(new WeakReference(this));
             InitializeComponent();
         }
 

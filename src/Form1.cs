@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -9,8 +8,6 @@ namespace WindowsApplication1
 {
     public partial class Form1 : Form
     {
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
-
         private void Form1_Load(object sender, EventArgs e)
         {
         }
