@@ -222,16 +222,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Button1_Click;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= EventHandler;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += EventHandler;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
@@ -247,16 +246,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Timer1_Tick;
                 if (_Timer1 != null)
                 {
-                    _Timer1.Tick -= EventHandler;
+                    _Timer1.Tick -= Timer1_Tick;
                 }
 
                 _Timer1 = value;
                 if (_Timer1 != null)
                 {
-                    _Timer1.Tick += EventHandler;
+                    _Timer1.Tick += Timer1_Tick;
                 }
             }
         }
@@ -272,16 +270,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Button2_Click_1;
                 if (_Button2 != null)
                 {
-                    _Button2.Click -= EventHandler;
+                    _Button2.Click -= Button2_Click_1;
                 }
 
                 _Button2 = value;
                 if (_Button2 != null)
                 {
-                    _Button2.Click += EventHandler;
+                    _Button2.Click += Button2_Click_1;
                 }
             }
         }
@@ -297,16 +294,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Button3_Click_1;
                 if (_Button3 != null)
                 {
-                    _Button3.Click -= EventHandler;
+                    _Button3.Click -= Button3_Click_1;
                 }
 
                 _Button3 = value;
                 if (_Button3 != null)
                 {
-                    _Button3.Click += EventHandler;
+                    _Button3.Click += Button3_Click_1;
                 }
             }
         }
@@ -322,16 +318,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Button4_Click_1;
                 if (_Button4 != null)
                 {
-                    _Button4.Click -= EventHandler;
+                    _Button4.Click -= Button4_Click_1;
                 }
 
                 _Button4 = value;
                 if (_Button4 != null)
                 {
-                    _Button4.Click += EventHandler;
+                    _Button4.Click += Button4_Click_1;
                 }
             }
         }
@@ -347,16 +342,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Button5_Click_1;
                 if (_Button5 != null)
                 {
-                    _Button5.Click -= EventHandler;
+                    _Button5.Click -= Button5_Click_1;
                 }
 
                 _Button5 = value;
                 if (_Button5 != null)
                 {
-                    _Button5.Click += EventHandler;
+                    _Button5.Click += Button5_Click_1;
                 }
             }
         }
@@ -372,16 +366,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Button6_Click_1;
                 if (_Button6 != null)
                 {
-                    _Button6.Click -= EventHandler;
+                    _Button6.Click -= Button6_Click_1;
                 }
 
                 _Button6 = value;
                 if (_Button6 != null)
                 {
-                    _Button6.Click += EventHandler;
+                    _Button6.Click += Button6_Click_1;
                 }
             }
         }
@@ -397,16 +390,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Button7_Click_1;
                 if (_Button7 != null)
                 {
-                    _Button7.Click -= EventHandler;
+                    _Button7.Click -= Button7_Click_1;
                 }
 
                 _Button7 = value;
                 if (_Button7 != null)
                 {
-                    _Button7.Click += EventHandler;
+                    _Button7.Click += Button7_Click_1;
                 }
             }
         }
@@ -422,16 +414,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Button8_Click_1;
                 if (_Button8 != null)
                 {
-                    _Button8.Click -= EventHandler;
+                    _Button8.Click -= Button8_Click_1;
                 }
 
                 _Button8 = value;
                 if (_Button8 != null)
                 {
-                    _Button8.Click += EventHandler;
+                    _Button8.Click += Button8_Click_1;
                 }
             }
         }
@@ -447,16 +438,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Button9_Click_1;
                 if (_Button9 != null)
                 {
-                    _Button9.Click -= EventHandler;
+                    _Button9.Click -= Button9_Click_1;
                 }
 
                 _Button9 = value;
                 if (_Button9 != null)
                 {
-                    _Button9.Click += EventHandler;
+                    _Button9.Click += Button9_Click_1;
                 }
             }
         }
@@ -472,16 +462,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Button10_Click_1;
                 if (_Button10 != null)
                 {
-                    _Button10.Click -= EventHandler;
+                    _Button10.Click -= Button10_Click_1;
                 }
 
                 _Button10 = value;
                 if (_Button10 != null)
                 {
-                    _Button10.Click += EventHandler;
+                    _Button10.Click += Button10_Click_1;
                 }
             }
         }
@@ -542,16 +531,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Label5_Click;
                 if (_Label5 != null)
                 {
-                    _Label5.Click -= EventHandler;
+                    _Label5.Click -= Label5_Click;
                 }
 
                 _Label5 = value;
                 if (_Label5 != null)
                 {
-                    _Label5.Click += EventHandler;
+                    _Label5.Click += Label5_Click;
                 }
             }
         }
@@ -566,16 +554,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler EventHandler = Timer2_Tick;
                 if (_Timer2 != null)
                 {
-                    _Timer2.Tick -= EventHandler;
+                    _Timer2.Tick -= Timer2_Tick;
                 }
 
                 _Timer2 = value;
                 if (_Timer2 != null)
                 {
-                    _Timer2.Tick += EventHandler;
+                    _Timer2.Tick += Timer2_Tick;
                 }
             }
         }
